@@ -8,23 +8,11 @@ namespace track.resources.Resources.Localization {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "18.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Resx {
+    public partial class Resx {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
-        
-        public static string Localization {
-            get {
-                return ResourceManager.GetString("Localization", resourceCulture);
-            }
-        }
-        
-        public static string System {
-            get {
-                return ResourceManager.GetString("System", resourceCulture);
-            }
-        }
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resx() {
